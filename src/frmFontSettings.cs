@@ -1,0 +1,117 @@
+/*
+ * Lets the user pick a font and colour for each of the four page parts (title, contents, memo and
+ * mark) and previews each choice on a sample label. The caller must put a SettingGroup in Tag
+ * before the form loads, because Load copies its values onto the labels. Each button stores its
+ * choice in the form's own SettingGroup and puts that object in Tag, where it stays after OK
+ * closes the form.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace StudyPartner2
+{
+    public partial class frmFontSettings : Form
+    {
+        /// <summary>
+        /// This is a fresh default group, separate from the one passed in through Tag. Once any
+        /// button is clicked Tag points here, so parts left untouched carry the constructor
+        /// defaults, not the values shown at load.
+        /// </summary>
+        private SettingGroup sg = new SettingGroup();
+        public frmFontSettings()
+        {
+            InitializeComponent();
+        }
+
+        private void btnTitleFont_Click(object sender, EventArgs e)
+        {
+            // The dialog result isn't checked, so Cancel still applies whatever font the dialog
+            // currently holds. The other font and colour buttons behave the same way.
+            dlgFont.ShowDialog();
+            lblTitle.Font = dlgFont.Font;
+            lblTitle.Text = "サンプル文字";
+            sg.FontTitle = dlgFont.Font;
+            this.Tag = sg;
+        }
+
+        private void btnTitleColor_Click(object sender, EventArgs e)
+        {
+            dlgColor.ShowDialog();
+            lblTitle.ForeColor = dlgColor.Color;
+            sg.ColorTitle = dlgColor.Color;
+            this.Tag = sg;
+        }
+
+        private void btnContentsFont_Click(object sender, EventArgs e)
+        {
+            dlgFont.ShowDialog();
+            lblContents.Font = dlgFont.Font;
+            lblContents.Text = "サンプル文字";
+            sg.FontContents = dlgFont.Font;
+            this.Tag = sg;
+        }
+
+        private void btnContentsColor_Click(object sender, EventArgs e)
+        {
+            dlgColor.ShowDialog();
+            lblContents.ForeColor = dlgColor.Color;
+            sg.ColorContents = dlgColor.Color;
+            this.Tag = sg;
+        }
+
+        private void btnMemoFont_Click(object sender, EventArgs e)
+        {
+            dlgFont.ShowDialog();
+            lblMemo.Font = dlgFont.Font;
+            lblMemo.Text = "サンプル文字";
+            sg.FontMemo = dlgFont.Font;
+            this.Tag = sg;
+        }
+
+        private void btnMemoColor_Click(object sender, EventArgs e)
+        {
+            dlgColor.ShowDialog();
+            lblMemo.ForeColor = dlgColor.Color;
+            sg.ColorMemo = dlgColor.Color;
+            this.Tag = sg;
+        }
+
+        private void btnMarkFont_Click(object sender, EventArgs e)
+        {
+            dlgFont.ShowDialog();
+            lblMark.Font = dlgFont.Font;
+            lblMark.Text = "サンプル文字";
+            sg.FontMark = dlgFont.Font;
+            this.Tag = sg;
+        }
+
+        private void btnMarkColor_Click(object sender, EventArgs e)
+        {
+            dlgColor.ShowDialog();
+            lblMark.ForeColor = dlgColor.Color;
+            sg.ColorMark = dlgColor.Color;
+            this.Tag = sg;
+        }
+
+        private void frmFontSettings_Load(object sender, EventArgs e)
+        {
+            // Every line here casts Tag, so a Tag that is null or not a SettingGroup makes loading
+            // throw.
+            lblTitle.Font = ((SettingGroup)this.Tag).FontTitle;
+            lblTitle.ForeColor = ((SettingGroup)this.Tag).ColorTitle;
+            lblContents.Font = ((SettingGroup)this.Tag).FontContents;
+            lblContents.ForeColor = ((SettingGroup)this.Tag).ColorContents;
+            lblMemo.Font = ((SettingGroup)this.Tag).FontMemo;
+            lblMemo.ForeColor = ((SettingGroup)this.Tag).ColorMemo;
+            lblMark.Font = ((SettingGroup)this.Tag).FontMark;
+            lblMark.ForeColor = ((SettingGroup)this.Tag).ColorMark;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            // No DialogResult is set; the chosen settings exist only in Tag.
+            this.Close();
+        }
+    }
+}
