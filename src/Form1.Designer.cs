@@ -105,6 +105,7 @@ namespace StudyPartner2
         private System.Windows.Forms.ToolStripMenuItem 下へDToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ファイルFToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem menuExit;
+        private System.Windows.Forms.ToolStripMenuItem menuRevival;
         private System.Windows.Forms.ToolStripMenuItem 本のタイトル変更EToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem 頁の操作PToolStripMenuItem;
@@ -194,6 +195,7 @@ namespace StudyPartner2
             this.menuBookDown = new System.Windows.Forms.ToolStripMenuItem();
             this.ms = new System.Windows.Forms.MenuStrip();
             this.ファイルFToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuRevival = new System.Windows.Forms.ToolStripMenuItem();
             this.menuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.編集EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.切り取りXToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -548,10 +550,15 @@ namespace StudyPartner2
             this.ms.TabIndex = 0;
             this.ms.Text = "menuStrip1";
             this.ファイルFToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuRevival,
             this.menuExit});
             this.ファイルFToolStripMenuItem.Name = "ファイルFToolStripMenuItem";
             this.ファイルFToolStripMenuItem.Size = new System.Drawing.Size(67, 20);
             this.ファイルFToolStripMenuItem.Text = "ファイル(&F)";
+            this.menuRevival.Name = "menuRevival";
+            this.menuRevival.Size = new System.Drawing.Size(180, 22);
+            this.menuRevival.Text = "保存本文の一覧(&R)";
+            this.menuRevival.Click += new System.EventHandler(this.menuRevival_Click);
             this.menuExit.Name = "menuExit";
             this.menuExit.Size = new System.Drawing.Size(113, 22);
             this.menuExit.Text = "終了(&X)";

@@ -1485,11 +1485,54 @@ namespace StudyPartner2
 
         private void SaveFormPosition()
         {
+            //最大化中でも元の位置とサイズを残す
+            try
+            {
+                Rectangle bounds = (WindowState == FormWindowState.Normal) ? Bounds : RestoreBounds;
+
+                using (StreamWriter sw = new StreamWriter(fileNameFD))
+                {
+                    sw.WriteLine(WindowState.ToString());
+                    sw.WriteLine(bounds.X + "," + bounds.Y + "," + bounds.Width + "," + bounds.Height);
+                }
+            }
+            catch (Exception)
+            {
+                //何もしない
+            }
         }
 
         private void initSetSize()
         {
+            //読めなかったときは、最大化・画面中央のまま
+            try
+            {
+                using (StreamReader sr = new StreamReader(fileNameFD))
+                {
+                    FormWindowState state = (FormWindowState)Enum.Parse(typeof(FormWindowState), sr.ReadLine());
+                    string[] b = sr.ReadLine().Split(',');
+                    Rectangle bounds = new Rectangle(int.Parse(b[0]), int.Parse(b[1]), int.Parse(b[2]), int.Parse(b[3]));
 
+                    WindowState = FormWindowState.Normal;
+                    StartPosition = FormStartPosition.Manual;
+                    Bounds = bounds;
+                    if (state != FormWindowState.Minimized)
+                    {
+                        WindowState = state;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                //何もしない
+            }
+        }
+
+        private void menuRevival_Click(object sender, System.EventArgs e)
+        {
+            frmRevival revival = new frmRevival();
+
+            revival.ShowDialog();
         }
 
         private void menuBookUp_Click(object sender, System.EventArgs e)

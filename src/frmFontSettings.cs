@@ -1,9 +1,9 @@
 /*
  * Lets the user pick a font and colour for each of the four page parts (title, contents, memo and
  * mark) and previews each choice on a sample label. The caller must put a SettingGroup in Tag
- * before the form loads, because Load copies its values onto the labels. Each button stores its
- * choice in the form's own SettingGroup and puts that object in Tag, where it stays after OK
- * closes the form.
+ * before the form loads, because Load takes that group as the form's own and copies its values onto
+ * the labels. Each button stores its choice in that group and puts it back in Tag, where it stays
+ * after OK closes the form.
  */
 using System;
 using System.Drawing;
@@ -14,9 +14,8 @@ namespace StudyPartner2
     public partial class frmFontSettings : Form
     {
         /// <summary>
-        /// This is a fresh default group, separate from the one passed in through Tag. Once any
-        /// button is clicked Tag points here, so parts left untouched carry the constructor
-        /// defaults, not the values shown at load.
+        /// Load replaces this with the group passed in through Tag, so a button changes only its
+        /// own part and the parts left untouched keep the values shown at load.
         /// </summary>
         private SettingGroup sg = new SettingGroup();
         public frmFontSettings()
@@ -98,6 +97,7 @@ namespace StudyPartner2
         {
             // Every line here casts Tag, so a Tag that is null or not a SettingGroup makes loading
             // throw.
+            sg = (SettingGroup)this.Tag;
             lblTitle.Font = ((SettingGroup)this.Tag).FontTitle;
             lblTitle.ForeColor = ((SettingGroup)this.Tag).ColorTitle;
             lblContents.Font = ((SettingGroup)this.Tag).FontContents;
