@@ -1964,6 +1964,7 @@ namespace StudyPartner2
             finally
             {
                 escapeScroll = false;
+                hsBarValueOld = hsBar.Value;
             }
         }
 
@@ -1998,6 +1999,7 @@ namespace StudyPartner2
             finally
             {
                 escapeScroll = false;
+                hsBarValueOld = hsBar.Value;
             }
         }
 

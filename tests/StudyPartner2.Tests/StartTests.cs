@@ -57,6 +57,7 @@ public class StartTests
         other.Start();
         held.WaitOne();
         string caption = null;
+        int before = Application.OpenForms.OfType<Form1>().Count();
         try
         {
             UI.Answer("OK", d => caption = d.Text);
@@ -70,7 +71,7 @@ public class StartTests
         }
 
         Assert.Equal("StudyPartner", caption);
-        Assert.Empty(Application.OpenForms.OfType<Form1>());
+        Assert.Equal(before, Application.OpenForms.OfType<Form1>().Count()); // no main window
     }
 
     [Fact]

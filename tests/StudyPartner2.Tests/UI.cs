@@ -14,13 +14,42 @@ static class UI
 {
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+    static string lastHome;
+
     /// <summary>Points ApplicationData (XDG_CONFIG_HOME under Mono) at a new temporary folder and returns its StudyPartner folder.</summary>
     public static string NewData()
     {
+        if (lastHome != null) try { Directory.Delete(lastHome, true); } catch (IOException) { }
         string home = Path.Combine(Path.GetTempPath(), "sp-test-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(home);
+        lastHome = home;
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
         return Path.Combine(home, "StudyPartner");
+    }
+
+    /// <summary>Adds a book to saveBooks.txt and its pages 0, 1, … to saveAll.txt, each page with the given title.</summary>
+    public static void Book(string root, int num, string name, params string[] titles)
+    {
+        Directory.CreateDirectory(root);
+        File.AppendAllText(Path.Combine(root, "saveBooks.txt"), num + "," + name + "\n");
+        for (int i = 0; i < titles.Length; i++)
+        {
+            string tag = "0000_0000_" + num.ToString("0000") + "_" + i.ToString("0000");
+            File.AppendAllText(Path.Combine(root, "saveAll.txt"), tag + "\n");
+            WriteRtf(Path.Combine(root, tag + "_title"), titles[i]);
+        }
+    }
+
+    public static void WriteRtf(string path, string text)
+    {
+        using (RichTextBox rt = new RichTextBox { Text = text }) rt.SaveFile(path);
+    }
+
+    /// <summary>The plain text of an RTF file, less the line ends that Mono adds, or null when there is none.</summary>
+    public static string ReadRtf(string path)
+    {
+        if (!File.Exists(path)) return null;
+        using (RichTextBox rt = new RichTextBox()) { rt.LoadFile(path); return rt.Text.TrimEnd(); }
     }
 
     public static Form1 Open()
@@ -86,7 +115,8 @@ static class UI
 
     /// <summary>
     /// Arms a timer that waits for the next modal dialog, runs inspect on it, then clicks its button
-    /// with the given text. Call it just before the action that opens the dialog.
+    /// with the given text, or closes it when button is null. Call it just before the action that
+    /// opens the dialog.
     /// </summary>
     public static void Answer(string button, Action<Form> inspect = null)
     {
@@ -99,7 +129,8 @@ static class UI
             t.Dispose();
             try { if (inspect != null) inspect(dialog); }
             catch (Exception ex) { failure = ex; }
-            Find<Button>(dialog, b => b.Text == button).PerformClick();
+            if (button == null) dialog.Close();
+            else Find<Button>(dialog, b => b.Text == button).PerformClick();
         };
         t.Start();
     }
