@@ -510,6 +510,9 @@ namespace StudyPartner2
 
             try
             {
+                //挿入前に今の頁を保存する
+                全保存(hsBar.Value);
+
                 //本棚IDは決まった
                 string toBookId = "0000_0000_" + g_booknum.ToString("0000") + "_" + pagemax.ToString("0000");
 
@@ -598,6 +601,9 @@ namespace StudyPartner2
                 //中項がなくなったので、ここ最大*2頁あるから、現在*4の内容を保存する必要がある。
                 try
                 {
+                    //書きかけを保存してから消す（隣の頁に書き込まないように）
+                    全保存(hsBar.Value);
+
                     Delete d = new Delete();
                     d.deleteFiles(g_booknum, listPageNum[hsBar.Value]);
 

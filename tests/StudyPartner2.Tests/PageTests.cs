@@ -66,4 +66,102 @@ public class PageTests
         Assert.Equal(new[] { "p0", "p1", "p2" },
             Enumerable.Range(0, 3).Select(i => UI.ReadRtf(Path.Combine(root, "0000_0000_0000_000" + i + "_title"))));
     }
+
+    static string[] Shelf(string root) { return File.ReadAllLines(Path.Combine(root, "saveAll.txt")); }
+
+    [Fact]
+    public void J6_AddPageAtTheEndAndInsertBeforeTheCurrent()
+    {
+        string root = UI.NewData();
+        UI.Book(root, 0, "A", "p0", "p1");
+        Form1 f = UI.Open();
+        HScrollBar bar = UI.Get<HScrollBar>(f, "hsBar");
+
+        UI.Menu(f, "頁の操作(&P)", "頁追加(&A)");
+        Assert.Equal(2, bar.Value);
+        Assert.Equal("", Title(f));
+        Assert.Equal("0000_0000_0000_0002", Shelf(root).Last());
+
+        bar.Value = 1;
+        UI.Pump();
+        RichTextBox title = UI.Get<RichTextBox>(f, "rtTitle");
+        title.Focus();
+        title.Text = "p1 edited"; // still in the box when the page menu is used
+        UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBook"), "頁挿入(&I)");
+
+        Assert.Equal("", Title(f));
+        Assert.Equal(new[] { "0000_0000_0000_0000", "0000_0000_0000_0003", "0000_0000_0000_0001", "0000_0000_0000_0002" }, Shelf(root));
+        UI.Click(f, "btnNextPage");
+        Assert.Equal("p1 edited", Title(f));
+        UI.Close(f);
+    }
+
+    [Fact]
+    public void J7_DeletePageAfterConfirmingAndTheLastPageIsOnlyCleared()
+    {
+        string root = UI.NewData();
+        UI.Book(root, 0, "A", "p0", "p1", "p2");
+        UI.Book(root, 1, "B", "only");
+        Form1 f = UI.Open();
+        UI.Click(f, "btnNextPage");
+
+        UI.Answer("Cancel");
+        UI.Menu(f, "頁の操作(&P)", "頁削除(&D)");
+        Assert.Equal("p1", Title(f));
+
+        RichTextBox title = UI.Get<RichTextBox>(f, "rtTitle");
+        title.Focus();
+        title.Text = "p1 edited"; // still in the box when the page is deleted
+        UI.Answer("OK");
+        UI.Menu(f, "頁の操作(&P)", "頁削除(&D)");
+        Assert.Equal("p0", Title(f));
+        Assert.Null(UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0001_title")));
+        Assert.DoesNotContain("0000_0000_0000_0001", Shelf(root));
+        UI.Click(f, "btnNextPage");
+        Assert.Equal("p2", Title(f));
+
+        TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
+        tv.SelectedNode = tv.Nodes[1];
+        UI.Pump();
+        UI.Answer("OK");
+        UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBook"), "頁削除(&R)");
+        Assert.Equal("", Title(f));
+        Assert.Contains("0000_0000_0001_0000", Shelf(root));
+        UI.Close(f);
+
+        Assert.Equal("p2", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0002_title")));
+    }
+
+    [Fact]
+    public void J16_ReviewCheckBoxesAreKeptPerPageWithTheNextDate()
+    {
+        string root = UI.NewData();
+        UI.Book(root, 0, "A", "p0", "p1");
+        System.DateTime written = File.GetLastWriteTime(Path.Combine(root, "0000_0000_0000_0000_title"));
+        Form1 f = UI.Open();
+        CheckBox day1 = UI.Get<CheckBox>(f, "cb１日目"), month2 = UI.Get<CheckBox>(f, "cb２か月");
+        Label next = UI.Get<Label>(f, "lblChecker");
+        MonthCalendar calendar = UI.Get<MonthCalendar>(f, "mcCalendar");
+        Assert.Equal(written.Date, calendar.SelectionStart.Date);
+        Assert.Equal(System.DateTime.Today, calendar.SelectionEnd.Date);
+
+        day1.Checked = true;
+        UI.Pump();
+        Assert.Equal("True,False,False,False,False,False", File.ReadAllText(Path.Combine(root, "0000_0000_0000_0000_Checked")).Trim());
+        Assert.Equal("次のチェック日：" + written.AddDays(2).ToString("yyyy/MM/dd tt hh:mm:ss"), next.Text);
+        UI.Call(day1, "OnMouseHover", System.EventArgs.Empty);
+        Assert.Equal(written.AddDays(1).ToString("yyyy/MM/dd tt hh:mm:ss"), UI.Get<ToolTip>(f, "ttToolTip").GetToolTip(day1));
+
+        UI.Click(f, "btnNextPage");
+        Assert.False(day1.Checked); // the next page has its own boxes
+        month2.Checked = true;
+        UI.Pump();
+        Assert.Equal("完全に習得しました", next.Text);
+        UI.Close(f);
+
+        f = UI.Open();
+        Assert.True(UI.Get<CheckBox>(f, "cb１日目").Checked);
+        Assert.False(UI.Get<CheckBox>(f, "cb２か月").Checked);
+        UI.Close(f);
+    }
 }
