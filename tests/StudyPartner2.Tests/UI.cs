@@ -118,12 +118,13 @@ static class UI
     /// with the given text, or closes it when button is null. Call it just before the action that
     /// opens the dialog.
     /// </summary>
-    public static void Answer(string button, Action<Form> inspect = null)
+    public static Timer Answer(string button, Action<Form> inspect = null)
     {
         Timer t = new Timer { Interval = 50 };
         t.Tick += (s, e) =>
         {
-            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible
+                && (button == null || Find<Button>(x, b => b.Text == button) != null));
             if (dialog == null) return;
             t.Stop();
             t.Dispose();
@@ -133,6 +134,7 @@ static class UI
             else Find<Button>(dialog, b => b.Text == button).PerformClick();
         };
         t.Start();
+        return t;
     }
 
     public static T Find<T>(Control root, Func<T, bool> match) where T : Control
