@@ -6,8 +6,6 @@ using Xunit;
 
 public class PageTests
 {
-    static string Title(Form1 f) { return UI.Get<RichTextBox>(f, "rtTitle").Text.TrimEnd(); }
-
     [Fact]
     public void J4_TypedTextIsSavedOnLeavingAndShownAfterRestart()
     {
@@ -27,7 +25,7 @@ public class PageTests
         f = UI.Open();
         Assert.Equal("remember", UI.Get<RichTextBox>(f, "rtMemo").Text.TrimEnd());
         Assert.Equal("mark", UI.Get<RichTextBox>(f, "rtMark").Text.TrimEnd());
-        Assert.Equal("p0", Title(f));
+        Assert.Equal("p0", UI.Title(f));
         UI.Close(f);
     }
 
@@ -41,25 +39,25 @@ public class PageTests
         ContextMenuStrip pageMenu = UI.Get<ContextMenuStrip>(f, "cmsBook");
 
         UI.Click(f, "btnNextPage");
-        Assert.Equal("p1", Title(f));
+        Assert.Equal("p1", UI.Title(f));
         UI.Click(f, "BtnGoNext");
-        Assert.Equal("p2", Title(f));
+        Assert.Equal("p2", UI.Title(f));
         UI.Click(f, "btnPreviousPage");
-        Assert.Equal("p1", Title(f));
+        Assert.Equal("p1", UI.Title(f));
         UI.Click(f, "BtnGoPrevious");
-        Assert.Equal("p0", Title(f));
+        Assert.Equal("p0", UI.Title(f));
         UI.Menu(f, "頁の操作(&P)", "次頁(&N)");
-        Assert.Equal("p1", Title(f));
+        Assert.Equal("p1", UI.Title(f));
         UI.Menu(f, "頁の操作(&P)", "前頁(&B)");
-        Assert.Equal("p0", Title(f));
+        Assert.Equal("p0", UI.Title(f));
         UI.Menu(pageMenu, "次頁(&N)");
         UI.Menu(pageMenu, "次頁(&N)");
-        Assert.Equal("p2", Title(f));
+        Assert.Equal("p2", UI.Title(f));
         UI.Menu(pageMenu, "前頁(&B)");
-        Assert.Equal("p1", Title(f));
+        Assert.Equal("p1", UI.Title(f));
         bar.Value = 0;
         UI.Pump();
-        Assert.Equal("p0", Title(f));
+        Assert.Equal("p0", UI.Title(f));
         UI.Close(f);
 
         // turning pages never copies one page's text over another
@@ -79,7 +77,7 @@ public class PageTests
 
         UI.Menu(f, "頁の操作(&P)", "頁追加(&A)");
         Assert.Equal(2, bar.Value);
-        Assert.Equal("", Title(f));
+        Assert.Equal("", UI.Title(f));
         Assert.Equal("0000_0000_0000_0002", Shelf(root).Last());
 
         bar.Value = 1;
@@ -89,10 +87,10 @@ public class PageTests
         title.Text = "p1 edited"; // still in the box when the page menu is used
         UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBook"), "頁挿入(&I)");
 
-        Assert.Equal("", Title(f));
+        Assert.Equal("", UI.Title(f));
         Assert.Equal(new[] { "0000_0000_0000_0000", "0000_0000_0000_0003", "0000_0000_0000_0001", "0000_0000_0000_0002" }, Shelf(root));
         UI.Click(f, "btnNextPage");
-        Assert.Equal("p1 edited", Title(f));
+        Assert.Equal("p1 edited", UI.Title(f));
         UI.Close(f);
     }
 
@@ -107,25 +105,25 @@ public class PageTests
 
         UI.Answer("Cancel");
         UI.Menu(f, "頁の操作(&P)", "頁削除(&D)");
-        Assert.Equal("p1", Title(f));
+        Assert.Equal("p1", UI.Title(f));
 
         RichTextBox title = UI.Get<RichTextBox>(f, "rtTitle");
         title.Focus();
         title.Text = "p1 edited"; // still in the box when the page is deleted
         UI.Answer("OK");
         UI.Menu(f, "頁の操作(&P)", "頁削除(&D)");
-        Assert.Equal("p0", Title(f));
+        Assert.Equal("p0", UI.Title(f));
         Assert.Null(UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0001_title")));
         Assert.DoesNotContain("0000_0000_0000_0001", Shelf(root));
         UI.Click(f, "btnNextPage");
-        Assert.Equal("p2", Title(f));
+        Assert.Equal("p2", UI.Title(f));
 
         TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
         tv.SelectedNode = tv.Nodes[1];
         UI.Pump();
         UI.Answer("OK");
         UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBook"), "頁削除(&R)");
-        Assert.Equal("", Title(f));
+        Assert.Equal("", UI.Title(f));
         Assert.Contains("0000_0000_0001_0000", Shelf(root));
         UI.Close(f);
 

@@ -7,7 +7,6 @@ using Xunit;
 public class ShelfTests
 {
     static string[] Nodes(Form1 f) { return UI.Get<TreeView>(f, "tvBookShelf").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray(); }
-    static string Title(Form1 f) { return UI.Get<RichTextBox>(f, "rtTitle").Text.TrimEnd(); }
     static string[] Lines(string root, string file) { return File.ReadAllLines(Path.Combine(root, file)); }
 
     [Fact]
@@ -35,13 +34,13 @@ public class ShelfTests
         UI.Book(root, 0, "A", "a0", "a1");
         UI.Book(root, 1, "B", "b0", "b1", "b2");
         Form1 f = UI.Open();
-        Assert.Equal("a0", Title(f)); // the first book opens at start
+        Assert.Equal("a0", UI.Title(f)); // the first book opens at start
 
         TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
         tv.SelectedNode = tv.Nodes[1];
         UI.Pump();
 
-        Assert.Equal("b0", Title(f));
+        Assert.Equal("b0", UI.Title(f));
         Assert.Equal(2, UI.Get<HScrollBar>(f, "hsBar").Maximum);
         Assert.Equal(new[] { 0, 1, 2 }, UI.Get<System.Collections.Generic.List<int>>(f, "listPageNum"));
         Assert.True(UI.Get<RichTextBox>(f, "rtMemo").Enabled);
@@ -119,7 +118,7 @@ public class ShelfTests
         Assert.Equal(new[] { "A", "C", "B" }, Nodes(f));
         UI.Menu(f, "本の操作(&B)", "上へ(&U)");
         Assert.Equal(new[] { "C", "A", "B" }, Nodes(f));
-        Assert.Equal("c0", Title(f));
+        Assert.Equal("c0", UI.Title(f));
         UI.Click(f, "btnUP"); // already at the top
         UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBookShelf"), "下へ(&D)");
         UI.Click(f, "btnDown");

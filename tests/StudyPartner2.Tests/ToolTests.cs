@@ -6,8 +6,6 @@ using Xunit;
 
 public class ToolTests
 {
-    static string Title(Form1 f) { return UI.Get<RichTextBox>(f, "rtTitle").Text.TrimEnd(); }
-
     [Fact]
     public void J14_SearchGoesToTheNextPageHoldingTheWord()
     {
@@ -20,17 +18,17 @@ public class ToolTests
         TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
 
         UI.Click(f, "btSearch"); // empty box: nothing happens
-        Assert.Equal("alpha", Title(f));
+        Assert.Equal("alpha", UI.Title(f));
 
         box.Text = "beta";
         UI.Click(f, "btSearch");
-        Assert.Equal("beta one", Title(f));
+        Assert.Equal("beta one", UI.Title(f));
         UI.Menu(f, "検索(&S)");
         Assert.Equal(1, tv.SelectedNode.Index);
-        Assert.Equal("delta", Title(f));
+        Assert.Equal("delta", UI.Title(f));
         UI.Click(f, "btSearch"); // from the last hit back to the first
         Assert.Equal(0, tv.SelectedNode.Index);
-        Assert.Equal("beta one", Title(f));
+        Assert.Equal("beta one", UI.Title(f));
         UI.Close(f);
     }
 
