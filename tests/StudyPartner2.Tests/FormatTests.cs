@@ -126,7 +126,7 @@ public class FormatTests
     public void J18_PageMenuCopiesTheSelection()
     {
         // 切り取り and 貼り付け, and the 編集 menu, send keys with SendKeys, which Mono delivers
-        // only to the window a window manager made active: there is none under Xvfb here.
+        // only to the window that a window manager made active: there is none under a bare Xvfb.
         Form1 f = OpenOnContent("hello world");
         RichTextBox rt = Content(f);
         rt.Select(6, 5);

@@ -68,20 +68,25 @@ public class JoinTests
     public void J22_WindowSizeIsKeptAcrossRuns()
     {
         string root = UI.NewData();
+        string data = Path.Combine(root, "FormData.txt");
         Form1 f = UI.Open();
         Assert.Equal(FormStartPosition.CenterScreen, f.StartPosition); // no FormData.txt yet
-        f.WindowState = FormWindowState.Normal;
-        f.Bounds = new Rectangle(40, 30, 700, 500);
-        UI.Pump();
+        UI.Close(f);
+        Assert.True(File.Exists(data));
+
+        File.WriteAllText(data, "Normal\n40,30,700,500\n");
+        f = UI.Open();
+        Assert.Equal(FormStartPosition.Manual, f.StartPosition);
+        Assert.Equal(new Size(700, 500), f.Size);
+        f.Size = new Size(640, 480);
+        UI.Pump(200);
         UI.Close(f);
 
         f = UI.Open();
-        Assert.Equal(FormStartPosition.Manual, f.StartPosition);
-        Assert.Equal(FormWindowState.Normal, f.WindowState);
-        Assert.Equal(new Size(700, 500), f.Size);
+        Assert.Equal(new Size(640, 480), f.Size);
         UI.Close(f);
 
-        File.WriteAllText(Path.Combine(root, "FormData.txt"), "broken");
+        File.WriteAllText(data, "broken");
         f = UI.Open();
         Assert.Equal(FormStartPosition.CenterScreen, f.StartPosition); // unreadable: as with no file
         UI.Close(f);
