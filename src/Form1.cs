@@ -267,6 +267,8 @@ namespace StudyPartner2
                 }
             }
 
+            //日付把握　一番最後に書いたものをとる
+            DateTime LastChecked = 次のチェックの日付(LastWriteTime);
             string fileChecked = rootFolder + @"\" + pi.StrTag + "_Checked";
             cb１日目.Checked = cb調査(fileChecked)[0];
             cb２日目.Checked = cb調査(fileChecked)[1];
@@ -275,8 +277,6 @@ namespace StudyPartner2
             cb１か月.Checked = cb調査(fileChecked)[4];
             cb２か月.Checked = cb調査(fileChecked)[5];
 
-            //日付把握　一番最後に書いたものをとる
-            DateTime LastChecked = 次のチェックの日付(LastWriteTime);
             mcCalendar.SelectionStart = LastWriteTime;
             mcCalendar.SelectionEnd = DateTime.Now;
 

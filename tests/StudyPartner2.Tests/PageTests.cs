@@ -157,9 +157,13 @@ public class PageTests
         Assert.Equal("完全に習得しました", next.Text);
         UI.Close(f);
 
+        written = File.GetLastWriteTime(Path.Combine(root, "0000_0000_0000_0000_title"));
+        string content = Path.Combine(root, "0000_0000_0000_0000_content");
+        if (File.Exists(content) && File.GetLastWriteTime(content) > written) written = File.GetLastWriteTime(content);
         f = UI.Open();
         Assert.True(UI.Get<CheckBox>(f, "cb１日目").Checked);
         Assert.False(UI.Get<CheckBox>(f, "cb２か月").Checked);
+        Assert.Equal("次のチェック日：" + written.AddDays(2).ToString("yyyy/MM/dd tt hh:mm:ss"), UI.Get<Label>(f, "lblChecker").Text);
         UI.Close(f);
     }
 }

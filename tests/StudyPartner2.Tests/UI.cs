@@ -62,13 +62,13 @@ static class UI
 
     static Exception failure;
 
-    /// <summary>Runs the message loop for ms milliseconds, then rethrows what an inspect callback threw.</summary>
     /// <summary>The shown page's title, less the line ends that Mono adds.</summary>
     public static string Title(Form1 f)
     {
         return Get<RichTextBox>(f, "rtTitle").Text.TrimEnd();
     }
 
+    /// <summary>Runs the message loop for ms milliseconds, then rethrows what an inspect callback threw.</summary>
     public static void Pump(int ms = 0)
     {
         DateTime end = DateTime.Now.AddMilliseconds(ms);
