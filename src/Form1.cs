@@ -248,6 +248,9 @@ namespace StudyPartner2
                 escape = false;
             }
 
+            //クリアと読み込みは変化に数えない（見ただけの頁を保存し直さない）
+            変化_Title = 変化_Content = 変化_Memo = 変化_Mark = false;
+
             //スクロールバーのインジケーター表示
 
             lblPage.Text = hsBar.Value.ToString();
@@ -280,10 +283,7 @@ namespace StudyPartner2
             mcCalendar.SelectionStart = LastWriteTime;
             mcCalendar.SelectionEnd = DateTime.Now;
 
-            if (LastChecked >= DateTime.Now)
-            {
-                ShowNextTime();
-            }
+            ShowNextTime();
         }
 
         private void ShowNextTime()
@@ -421,6 +421,9 @@ namespace StudyPartner2
             //リストビューに追加
 
             tvBookShelf.Nodes.Add(bi.BookName);
+
+            //本を替える前に、今の頁の書きかけを保存する
+            全保存(hsBarValueOld);
             g_booknum = bookmax;
 
             //clear save
@@ -592,6 +595,7 @@ namespace StudyPartner2
                 escape = false;
                 rtTitle.Text = rtContent.Text = rtMemo.Text = rtMark.Text = string.Empty;
                 escape = false;
+                変化_Title = 変化_Content = 変化_Memo = 変化_Mark = false;
 
                 //意図せず消してはいけないわけだから、意図的に消すときが問題なので、消しませぬ。
                 return;
@@ -658,6 +662,7 @@ namespace StudyPartner2
             escape = true;
             rtTitle.Text = rtContent.Text = rtMemo.Text = rtMark.Text = string.Empty;
             escape = false;
+            変化_Title = 変化_Content = 変化_Memo = 変化_Mark = false;
 
             Delete dl = new Delete();
             //本棚に意味がなくなるので消す
@@ -948,7 +953,11 @@ namespace StudyPartner2
                 try
                 {
                     System.Drawing.Image newPicture;
-                    newPicture = System.Drawing.Image.FromFile(newFileDialog.FileName);
+                    using (System.Drawing.Image fromFile = System.Drawing.Image.FromFile(newFileDialog.FileName))
+                    {
+                        //クリップボードには写しを渡し、画像ファイルは閉じる
+                        newPicture = new System.Drawing.Bitmap(fromFile);
+                    }
 
                     Clipboard.Clear();
                     Clipboard.SetImage(newPicture);
@@ -1402,6 +1411,8 @@ namespace StudyPartner2
 
                 booknum = int.Parse(listSearched[idx].Substring(10, 4));
 
+                //本を替える前に、今の頁の書きかけを保存する
+                全保存(hsBarValueOld);
                 g_booknum = booknum;
 
                 int boo_cursor = s.search(g_booknum, listBook);
@@ -2076,6 +2087,9 @@ namespace StudyPartner2
             {
                 int booknum = listBook[tvBookShelf.SelectedNode.Index].BookNum;
 
+                //頁一覧を替える前に、前の本の書きかけを保存する
+                全保存(hsBarValueOld);
+
                 listPageNum.Clear();
                 listPageNum = new Set().makePageList(listBookShelf, booknum);
 
@@ -2302,6 +2316,11 @@ namespace StudyPartner2
 
         private bool[] GetCheckedInfo()
         {
+            if (tvBookShelf.SelectedNode == null || listPageNum.Count == 0)
+            {
+                return new bool[6];
+            }
+
             PageId pgId = GetPageId();
             string fileChecked = rootFolder + @"\" + pgId.StrTag + "_Checked";
             bool[] result = new bool[6];
@@ -2328,6 +2347,11 @@ namespace StudyPartner2
 
         private void SaveCheckedInfo(string output)
         {
+            if (tvBookShelf.SelectedNode == null || listPageNum.Count == 0)
+            {
+                return;
+            }
+
             PageId pgId = GetPageId();
             string fileChecked = rootFolder + @"\" + pgId.StrTag + "_Checked";
 

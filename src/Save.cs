@@ -21,12 +21,14 @@ namespace StudyPartner2
             try
             {
                 // Writes one tag per line, the same layout BookShelf reads back.
-                StreamWriter swBookShelf = new StreamWriter(this.rootFolder + "\\saveAll.txt");
-                foreach (string line in mylist)
+                using (StreamWriter swBookShelf = new StreamWriter(this.rootFolder + "\\saveAll.txt"))
                 {
-                    swBookShelf.WriteLine(line);
+                    foreach (string line in mylist)
+                    {
+                        swBookShelf.WriteLine(line);
+                    }
+                    swBookShelf.Close();
                 }
-                swBookShelf.Close();
                 return true;
             }
             catch (Exception)
@@ -38,14 +40,16 @@ namespace StudyPartner2
         {
             try
             {
-                StreamWriter swBookShelf = new StreamWriter(this.rootFolder + "\\saveBooks.txt");
-                foreach (BookInfo line in mylist)
+                using (StreamWriter swBookShelf = new StreamWriter(this.rootFolder + "\\saveBooks.txt"))
                 {
-                    // Each chapter becomes "number,name", for example "3,Math"; a name that
-                    // contains a comma is written unchanged.
-                    swBookShelf.WriteLine(line.BookNum.ToString() + "," + line.BookName);
+                    foreach (BookInfo line in mylist)
+                    {
+                        // Each chapter becomes "number,name", for example "3,Math"; a name that
+                        // contains a comma is written unchanged.
+                        swBookShelf.WriteLine(line.BookNum.ToString() + "," + line.BookName);
+                    }
+                    swBookShelf.Close();
                 }
-                swBookShelf.Close();
                 return true;
             }
             catch (Exception)

@@ -25,9 +25,10 @@ namespace StudyPartner2
 
         private void btnTitleFont_Click(object sender, EventArgs e)
         {
-            // The dialog result isn't checked, so Cancel still applies whatever font the dialog
-            // currently holds. The other font and colour buttons behave the same way.
-            dlgFont.ShowDialog();
+            if (dlgFont.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblTitle.Font = dlgFont.Font;
             lblTitle.Text = "サンプル文字";
             sg.FontTitle = dlgFont.Font;
@@ -36,7 +37,10 @@ namespace StudyPartner2
 
         private void btnTitleColor_Click(object sender, EventArgs e)
         {
-            dlgColor.ShowDialog();
+            if (dlgColor.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblTitle.ForeColor = dlgColor.Color;
             sg.ColorTitle = dlgColor.Color;
             this.Tag = sg;
@@ -44,7 +48,10 @@ namespace StudyPartner2
 
         private void btnContentsFont_Click(object sender, EventArgs e)
         {
-            dlgFont.ShowDialog();
+            if (dlgFont.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblContents.Font = dlgFont.Font;
             lblContents.Text = "サンプル文字";
             sg.FontContents = dlgFont.Font;
@@ -53,7 +60,10 @@ namespace StudyPartner2
 
         private void btnContentsColor_Click(object sender, EventArgs e)
         {
-            dlgColor.ShowDialog();
+            if (dlgColor.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblContents.ForeColor = dlgColor.Color;
             sg.ColorContents = dlgColor.Color;
             this.Tag = sg;
@@ -61,7 +71,10 @@ namespace StudyPartner2
 
         private void btnMemoFont_Click(object sender, EventArgs e)
         {
-            dlgFont.ShowDialog();
+            if (dlgFont.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblMemo.Font = dlgFont.Font;
             lblMemo.Text = "サンプル文字";
             sg.FontMemo = dlgFont.Font;
@@ -70,7 +83,10 @@ namespace StudyPartner2
 
         private void btnMemoColor_Click(object sender, EventArgs e)
         {
-            dlgColor.ShowDialog();
+            if (dlgColor.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblMemo.ForeColor = dlgColor.Color;
             sg.ColorMemo = dlgColor.Color;
             this.Tag = sg;
@@ -78,7 +94,10 @@ namespace StudyPartner2
 
         private void btnMarkFont_Click(object sender, EventArgs e)
         {
-            dlgFont.ShowDialog();
+            if (dlgFont.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblMark.Font = dlgFont.Font;
             lblMark.Text = "サンプル文字";
             sg.FontMark = dlgFont.Font;
@@ -87,7 +106,10 @@ namespace StudyPartner2
 
         private void btnMarkColor_Click(object sender, EventArgs e)
         {
-            dlgColor.ShowDialog();
+            if (dlgColor.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             lblMark.ForeColor = dlgColor.Color;
             sg.ColorMark = dlgColor.Color;
             this.Tag = sg;

@@ -22,72 +22,74 @@ namespace StudyPartner2
             // pagepos is read outside any try, so it must be a valid index into listPageNum.
             string strTagSpot = "0000" + "_" + "0000" + "_" + booknum.ToString("0000") + "_"
                 + listPageNum[pagepos].ToString("0000");
-            RichTextBox txB_Time = new RichTextBox();  //テキストボックス検索準備
-            int listBookShelfNum = 0;
-            foreach (String lineBookShelf in listBookShelf)//現在地まで
+            using (RichTextBox txB_Time = new RichTextBox())  //テキストボックス検索準備
             {
-                if (lineBookShelf == strTagSpot)
+                int listBookShelfNum = 0;
+                foreach (String lineBookShelf in listBookShelf)//現在地まで
                 {
-                    break;
+                    if (lineBookShelf == strTagSpot)
+                    {
+                        break;
+                    }
+                    listBookShelfNum++;
                 }
+                if (listBookShelfNum > listBookShelf.Count)
+                {
+                    return "";
+                }
+                // If the tag is absent, the counter ends at Count. Every index the scan reads is then
+                // out of range, each error is caught, and the result is an empty string.
                 listBookShelfNum++;
-            }
-            if (listBookShelfNum > listBookShelf.Count)
-            {
+                // The loop serves only as a repeat count of Count; the index advances separately. With
+                // five tags and the current page at index 1, indices 2 to 4 are checked, and the reads
+                // at 5 and 6 fail silently.
+                foreach (String lineBookShelf in listBookShelf)//下方向
+                {
+                    try//タイトルを探す
+                    {
+                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_title");
+                        // The first matching part wins; Find returns -1 when the term is absent.
+                        if (txB_Time.Find(strSearch) != -1)
+                        {
+                            return listBookShelf[listBookShelfNum];
+                        }
+                    }
+                    catch
+                    { }
+                    try//本文を探す
+                    {
+                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_content");
+                        if (txB_Time.Find(strSearch) != -1)
+                        {
+                            return listBookShelf[listBookShelfNum];
+                        }
+                    }
+                    catch
+                    { }
+                    try//メモを探す
+                    {
+                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_memo");
+                        if (txB_Time.Find(strSearch) != -1)
+                        {
+                            return listBookShelf[listBookShelfNum];
+                        }
+                    }
+                    catch
+                    { }
+                    try//しおりを探す
+                    {
+                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_mark");
+                        if (txB_Time.Find(strSearch) != -1)
+                        {
+                            return listBookShelf[listBookShelfNum];
+                        }
+                    }
+                    catch
+                    { }
+                    listBookShelfNum++;
+                }
                 return "";
             }
-            // If the tag is absent, the counter ends at Count. Every index the scan reads is then
-            // out of range, each error is caught, and the result is an empty string.
-            listBookShelfNum++;
-            // The loop serves only as a repeat count of Count; the index advances separately. With
-            // five tags and the current page at index 1, indices 2 to 4 are checked, and the reads
-            // at 5 and 6 fail silently.
-            foreach (String lineBookShelf in listBookShelf)//下方向
-            {
-                try//タイトルを探す
-                {
-                    txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_title");
-                    // The first matching part wins; Find returns -1 when the term is absent.
-                    if (txB_Time.Find(strSearch) != -1)
-                    {
-                        return listBookShelf[listBookShelfNum];
-                    }
-                }
-                catch
-                { }
-                try//本文を探す
-                {
-                    txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_content");
-                    if (txB_Time.Find(strSearch) != -1)
-                    {
-                        return listBookShelf[listBookShelfNum];
-                    }
-                }
-                catch
-                { }
-                try//メモを探す
-                {
-                    txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_memo");
-                    if (txB_Time.Find(strSearch) != -1)
-                    {
-                        return listBookShelf[listBookShelfNum];
-                    }
-                }
-                catch
-                { }
-                try//しおりを探す
-                {
-                    txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_mark");
-                    if (txB_Time.Find(strSearch) != -1)
-                    {
-                        return listBookShelf[listBookShelfNum];
-                    }
-                }
-                catch
-                { }
-                listBookShelfNum++;
-            }
-            return "";
         }
     }
 }

@@ -13,6 +13,7 @@ public class JoinTests
         Directory.CreateDirectory(root);
         File.WriteAllText(Path.Combine(root, "FontStyleContent.txt"), "Noto Sans CJK JP\n16\n255,0,0,255\n");
         Form1 f = UI.Open();
+        float memoSize = UI.Get<Font>(f, "myFont_Memo").Size;
         string labelSize = null;
         UI.Answer("OK", d =>
         {
@@ -20,6 +21,10 @@ public class JoinTests
             UI.Get<FontDialog>(d, "dlgFont").Font = new Font("Noto Sans CJK JP", 20);
             UI.Answer("OK");
             UI.Click(d, "btnTitleFont");
+            UI.Answer("Cancel"); // a cancelled dialog changes nothing
+            UI.Click(d, "btnMemoFont");
+            UI.Answer("Cancel");
+            UI.Click(d, "btnContentsColor");
         });
 
         UI.Menu(f, "設定(&K)", "各枠文字基本設定(&F)");
@@ -28,6 +33,7 @@ public class JoinTests
         Assert.Equal(20, UI.Get<RichTextBox>(f, "rtTitle").Font.Size);
         Assert.Equal(16, UI.Get<RichTextBox>(f, "rtContent").Font.Size);
         Assert.Equal(Color.Blue.ToArgb(), UI.Get<RichTextBox>(f, "rtContent").ForeColor.ToArgb());
+        Assert.Equal(memoSize, UI.Get<RichTextBox>(f, "rtMemo").Font.Size);
         UI.Close(f);
 
         f = UI.Open();

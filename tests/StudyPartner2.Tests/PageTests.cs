@@ -53,6 +53,7 @@ public class PageTests
         UI.Menu(pageMenu, "次頁(&N)");
         UI.Menu(pageMenu, "次頁(&N)");
         Assert.Equal("p2", UI.Title(f));
+        UI.Get<RichTextBox>(f, "rtMemo").Text = "m2"; // still in the box when the page turns
         UI.Menu(pageMenu, "前頁(&B)");
         Assert.Equal("p1", UI.Title(f));
         bar.Value = 0;
@@ -63,6 +64,8 @@ public class PageTests
         // turning pages never copies one page's text over another
         Assert.Equal(new[] { "p0", "p1", "p2" },
             Enumerable.Range(0, 3).Select(i => UI.ReadRtf(Path.Combine(root, "0000_0000_0000_000" + i + "_title"))));
+        Assert.Equal(new[] { null, null, "m2" },
+            Enumerable.Range(0, 3).Select(i => UI.ReadRtf(Path.Combine(root, "0000_0000_0000_000" + i + "_memo"))));
     }
 
     static string[] Shelf(string root) { return File.ReadAllLines(Path.Combine(root, "saveAll.txt")); }
@@ -128,6 +131,7 @@ public class PageTests
         UI.Close(f);
 
         Assert.Equal("p2", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0002_title")));
+        Assert.Equal("only", UI.ReadRtf(Path.Combine(root, "0000_0000_0001_0000_title"))); // cleared, not saved
     }
 
     [Fact]
@@ -135,7 +139,10 @@ public class PageTests
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "p0", "p1");
-        System.DateTime written = File.GetLastWriteTime(Path.Combine(root, "0000_0000_0000_0000_title"));
+        string p1 = Path.Combine(root, "0000_0000_0000_0001_title");
+        System.DateTime written = System.DateTime.Today.AddHours(-6); // viewing a page keeps its date
+        File.SetLastWriteTime(Path.Combine(root, "0000_0000_0000_0000_title"), written);
+        File.SetLastWriteTime(p1, written);
         Form1 f = UI.Open();
         CheckBox day1 = UI.Get<CheckBox>(f, "cb１日目"), month2 = UI.Get<CheckBox>(f, "cb２か月");
         Label next = UI.Get<Label>(f, "lblChecker");
@@ -150,20 +157,24 @@ public class PageTests
         UI.Call(day1, "OnMouseHover", System.EventArgs.Empty);
         Assert.Equal(written.AddDays(1).ToString("yyyy/MM/dd tt hh:mm:ss"), UI.Get<ToolTip>(f, "ttToolTip").GetToolTip(day1));
 
-        UI.Click(f, "btnNextPage");
+        UI.Menu(f, "頁の操作(&P)", "次頁(&N)");
         Assert.False(day1.Checked); // the next page has its own boxes
         month2.Checked = true;
         UI.Pump();
         Assert.Equal("完全に習得しました", next.Text);
         UI.Close(f);
+        Assert.Equal(written, File.GetLastWriteTime(p1));
 
-        written = File.GetLastWriteTime(Path.Combine(root, "0000_0000_0000_0000_title"));
-        string content = Path.Combine(root, "0000_0000_0000_0000_content");
-        if (File.Exists(content) && File.GetLastWriteTime(content) > written) written = File.GetLastWriteTime(content);
         f = UI.Open();
         Assert.True(UI.Get<CheckBox>(f, "cb１日目").Checked);
         Assert.False(UI.Get<CheckBox>(f, "cb２か月").Checked);
         Assert.Equal("次のチェック日：" + written.AddDays(2).ToString("yyyy/MM/dd tt hh:mm:ss"), UI.Get<Label>(f, "lblChecker").Text);
+        UI.Close(f);
+
+        UI.NewData();
+        f = UI.Open();
+        UI.Get<CheckBox>(f, "cb１日目").Checked = true; // no book: nothing to keep, and no error
+        UI.Pump();
         UI.Close(f);
     }
 }

@@ -16,7 +16,10 @@ public class ShelfTests
         Form1 f = UI.Open();
 
         UI.Menu(f, "本の操作(&B)", "本の追加(&A)");
+        UI.Get<RichTextBox>(f, "rtMemo").Text = "typed"; // still in the box when the next book is added
         UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBookShelf"), "本の追加(&A)");
+        Assert.Equal("", UI.Get<RichTextBox>(f, "rtMemo").Text);
+        Assert.Equal("typed", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0000_memo")));
 
         TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
         Assert.Equal(new[] { "無題の本", "無題の本" }, Nodes(f));
@@ -31,10 +34,17 @@ public class ShelfTests
     public void J3_SelectingABookShowsItsFirstPage()
     {
         string root = UI.NewData();
-        UI.Book(root, 0, "A", "a0", "a1");
+        UI.Book(root, 0, "A", "a0", "a1", "a2");
         UI.Book(root, 1, "B", "b0", "b1", "b2");
+        string[] tags = Lines(root, "saveAll.txt");
+        tags[1] = "0000_0000_0000_0002"; // A's page 2 was inserted before its page 1
+        tags[2] = "0000_0000_0000_0001";
+        File.WriteAllLines(Path.Combine(root, "saveAll.txt"), tags);
         Form1 f = UI.Open();
         Assert.Equal("a0", UI.Title(f)); // the first book opens at start
+        UI.Menu(f, "頁の操作(&P)", "次頁(&N)");
+        Assert.Equal("a2", UI.Title(f));
+        UI.Get<RichTextBox>(f, "rtMemo").Text = "typed"; // still in the box when another book is chosen
 
         TreeView tv = UI.Get<TreeView>(f, "tvBookShelf");
         tv.SelectedNode = tv.Nodes[1];
@@ -45,6 +55,8 @@ public class ShelfTests
         Assert.Equal(new[] { 0, 1, 2 }, UI.Get<System.Collections.Generic.List<int>>(f, "listPageNum"));
         Assert.True(UI.Get<RichTextBox>(f, "rtMemo").Enabled);
         UI.Close(f);
+        Assert.Equal("typed", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0002_memo")));
+        Assert.Null(UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0001_memo"))); // A's page at the same place in B's list
     }
 
     [Fact]

@@ -23,9 +23,12 @@ public class ToolTests
         box.Text = "beta";
         UI.Click(f, "btSearch");
         Assert.Equal("beta one", UI.Title(f));
+        UI.Get<RichTextBox>(f, "rtMemo").Text = "note"; // still in the box when the search moves to another book
         UI.Menu(f, "検索(&S)");
         Assert.Equal(1, tv.SelectedNode.Index);
         Assert.Equal("delta", UI.Title(f));
+        Assert.Equal("beta two", UI.Get<RichTextBox>(f, "rtMemo").Text.TrimEnd());
+        Assert.Equal("note", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0001_memo")));
         UI.Click(f, "btSearch"); // from the last hit back to the first
         Assert.Equal(0, tv.SelectedNode.Index);
         Assert.Equal("beta one", UI.Title(f));
