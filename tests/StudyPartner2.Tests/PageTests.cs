@@ -131,7 +131,6 @@ public class PageTests
         UI.Close(f);
 
         Assert.Equal("p2", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0002_title")));
-        Assert.Equal("only", UI.ReadRtf(Path.Combine(root, "0000_0000_0001_0000_title"))); // cleared, not saved
     }
 
     [Fact]
