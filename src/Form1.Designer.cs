@@ -23,7 +23,7 @@ namespace StudyPartner2
         private System.Windows.Forms.ToolStripMenuItem menuInsertPage;
         private System.Windows.Forms.ToolStripMenuItem menuRemovePage;
         private System.Windows.Forms.MenuStrip ms;
-        private System.Windows.Forms.ToolStripMenuItem menuFile;
+        private System.Windows.Forms.ToolStripMenuItem menuBook;
         private System.Windows.Forms.ToolStripMenuItem menuFont;
         private System.Windows.Forms.FontDialog dlgFont;
         private System.Windows.Forms.ToolStripMenuItem menuMoji;
@@ -66,7 +66,7 @@ namespace StudyPartner2
         private System.Windows.Forms.ToolStripMenuItem menuBookUp;
         private System.Windows.Forms.ToolStripMenuItem menuBookDown;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem menuTranslate;
+        private System.Windows.Forms.ToolStripMenuItem menuAI;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem menuCopy;
         private System.Windows.Forms.ToolStripMenuItem menuPaste;
@@ -110,13 +110,13 @@ namespace StudyPartner2
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
         private System.Windows.Forms.ToolStripMenuItem 頁の操作PToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 次頁NToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 全頁BToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 前頁BToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem 頁追加AToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 頁挿入IToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 頁削除DToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 編集EToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem 地図MToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem コピーCToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 貼り付けPToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 切り取りXToolStripMenuItem;
@@ -201,7 +201,7 @@ namespace StudyPartner2
             this.切り取りXToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.コピーCToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.貼り付けPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuBook = new System.Windows.Forms.ToolStripMenuItem();
             this.本の追加AToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.本の削除RToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.本のタイトル変更EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -210,7 +210,7 @@ namespace StudyPartner2
             this.下へDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.頁の操作PToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.次頁NToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.全頁BToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.前頁BToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
             this.頁追加AToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.頁挿入IToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -231,11 +231,11 @@ namespace StudyPartner2
             this.menuSetFont = new System.Windows.Forms.ToolStripMenuItem();
             this.menuDictionary = new System.Windows.Forms.ToolStripMenuItem();
             this.menuHyakkajiten = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTranslate = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAI = new System.Windows.Forms.ToolStripMenuItem();
             this.計算機CToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu計算機 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu乗換案内 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.地図MToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuグーグルマップ = new System.Windows.Forms.ToolStripMenuItem();
             this.menuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.menuVersionInfo = new System.Windows.Forms.ToolStripMenuItem();
@@ -532,7 +532,7 @@ namespace StudyPartner2
             this.ms.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ファイルFToolStripMenuItem,
             this.編集EToolStripMenuItem,
-            this.menuFile,
+            this.menuBook,
             this.頁の操作PToolStripMenuItem,
             this.menuFont,
             this.menuInsert,
@@ -541,7 +541,7 @@ namespace StudyPartner2
             this.menuSettei,
             this.menuDictionary,
             this.計算機CToolStripMenuItem1,
-            this.toolStripMenuItem6,
+            this.地図MToolStripMenuItem,
             this.menuHelp});
             this.ms.Location = new System.Drawing.Point(0, 0);
             this.ms.Name = "ms";
@@ -582,16 +582,16 @@ namespace StudyPartner2
             this.貼り付けPToolStripMenuItem.Size = new System.Drawing.Size(130, 22);
             this.貼り付けPToolStripMenuItem.Text = "貼り付け(&P)";
             this.貼り付けPToolStripMenuItem.Click += new System.EventHandler(this.貼り付けPToolStripMenuItem_Click);
-            this.menuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuBook.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.本の追加AToolStripMenuItem,
             this.本の削除RToolStripMenuItem,
             this.本のタイトル変更EToolStripMenuItem,
             this.toolStripMenuItem5,
             this.上へUToolStripMenuItem,
             this.下へDToolStripMenuItem});
-            this.menuFile.Name = "menuFile";
-            this.menuFile.Size = new System.Drawing.Size(80, 20);
-            this.menuFile.Text = "本の操作(&B)";
+            this.menuBook.Name = "menuBook";
+            this.menuBook.Size = new System.Drawing.Size(80, 20);
+            this.menuBook.Text = "本の操作(&B)";
             this.本の追加AToolStripMenuItem.Name = "本の追加AToolStripMenuItem";
             this.本の追加AToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.本の追加AToolStripMenuItem.Text = "本の追加(&A)";
@@ -616,7 +616,7 @@ namespace StudyPartner2
             this.下へDToolStripMenuItem.Click += new System.EventHandler(this.下へDToolStripMenuItem_Click);
             this.頁の操作PToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.次頁NToolStripMenuItem,
-            this.全頁BToolStripMenuItem,
+            this.前頁BToolStripMenuItem,
             this.toolStripMenuItem4,
             this.頁追加AToolStripMenuItem,
             this.頁挿入IToolStripMenuItem,
@@ -628,10 +628,10 @@ namespace StudyPartner2
             this.次頁NToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
             this.次頁NToolStripMenuItem.Text = "次頁(&N)";
             this.次頁NToolStripMenuItem.Click += new System.EventHandler(this.次頁NToolStripMenuItem_Click);
-            this.全頁BToolStripMenuItem.Name = "全頁BToolStripMenuItem";
-            this.全頁BToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.全頁BToolStripMenuItem.Text = "前頁(&B)";
-            this.全頁BToolStripMenuItem.Click += new System.EventHandler(this.全頁BToolStripMenuItem_Click);
+            this.前頁BToolStripMenuItem.Name = "前頁BToolStripMenuItem";
+            this.前頁BToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
+            this.前頁BToolStripMenuItem.Text = "前頁(&B)";
+            this.前頁BToolStripMenuItem.Click += new System.EventHandler(this.前頁BToolStripMenuItem_Click);
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(123, 6);
             this.頁追加AToolStripMenuItem.Name = "頁追加AToolStripMenuItem";
@@ -713,7 +713,7 @@ namespace StudyPartner2
             this.menuSetFont.Click += new System.EventHandler(this.menuSetFont_Click);
             this.menuDictionary.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuHyakkajiten,
-            this.menuTranslate});
+            this.menuAI});
             this.menuDictionary.Name = "menuDictionary";
             this.menuDictionary.Size = new System.Drawing.Size(59, 20);
             this.menuDictionary.Text = "辞書(&D)";
@@ -721,10 +721,10 @@ namespace StudyPartner2
             this.menuHyakkajiten.Size = new System.Drawing.Size(139, 22);
             this.menuHyakkajiten.Text = "百科事典(&H)";
             this.menuHyakkajiten.Click += new System.EventHandler(this.menuHyakkajiten_Click);
-            this.menuTranslate.Name = "menuTranslate";
-            this.menuTranslate.Size = new System.Drawing.Size(139, 22);
-            this.menuTranslate.Text = "人工知能(&A)";
-            this.menuTranslate.Click += new System.EventHandler(this.menuAI_Click);
+            this.menuAI.Name = "menuAI";
+            this.menuAI.Size = new System.Drawing.Size(139, 22);
+            this.menuAI.Text = "人工知能(&A)";
+            this.menuAI.Click += new System.EventHandler(this.menuAI_Click);
             this.計算機CToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnu計算機,
             this.mnu乗換案内});
@@ -739,11 +739,11 @@ namespace StudyPartner2
             this.mnu乗換案内.Size = new System.Drawing.Size(139, 22);
             this.mnu乗換案内.Text = "乗換案内(&N)";
             this.mnu乗換案内.Click += new System.EventHandler(this.mnu乗換案内_Click);
-            this.toolStripMenuItem6.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.地図MToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuグーグルマップ});
-            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
-            this.toolStripMenuItem6.Size = new System.Drawing.Size(62, 20);
-            this.toolStripMenuItem6.Text = "地図(&M)";
+            this.地図MToolStripMenuItem.Name = "地図MToolStripMenuItem";
+            this.地図MToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
+            this.地図MToolStripMenuItem.Text = "地図(&M)";
             this.mnuグーグルマップ.Name = "mnuグーグルマップ";
             this.mnuグーグルマップ.Size = new System.Drawing.Size(151, 22);
             this.mnuグーグルマップ.Text = "グーグルマップ(&G)";

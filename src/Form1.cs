@@ -2149,7 +2149,7 @@ namespace StudyPartner2
             gotoNextPage();
         }
 
-        private void 全頁BToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 前頁BToolStripMenuItem_Click(object sender, EventArgs e)
         {
             gotoBackPage();
         }
