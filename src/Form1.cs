@@ -151,10 +151,10 @@ namespace StudyPartner2
 
             //とりあえず、本棚が空でなければ、左上の本で見せるとか言う処理がある
 
-            hyouji0(0); //本を読み直して欲しい
+            hyoujiBookShelf(0); //本を読み直して欲しい
         }
 
-        private void hyouji0(int idxBook)
+        private void hyoujiBookShelf(int idxBook)
         {
             //見える化する
             tvBookShelf.Nodes.Clear();
@@ -1415,15 +1415,15 @@ namespace StudyPartner2
                 全保存(hsBarValueOld);
                 g_booknum = booknum;
 
-                int boo_cursor = s.search(g_booknum, listBook);
+                int book_cursor = s.search(g_booknum, listBook);
 
                 //見つけたやつをくらいつくは同じなわけだ
-                tvBookShelf.SelectedNode = tvBookShelf.Nodes[boo_cursor];
+                tvBookShelf.SelectedNode = tvBookShelf.Nodes[book_cursor];
 
                 tvBookShelf.Focus();
 
                 int page_cursor = int.Parse(listSearched[idx].Substring(15, 4));
-                int index = findLastIndex(listPageNum, page_cursor);
+                int index = findFirstIndex(listPageNum, page_cursor);
 
                 hsBar.Value = index;
             }
@@ -1439,7 +1439,7 @@ namespace StudyPartner2
         /// <param name="listPageNum"></param>
         /// <param name="suuchi"></param>
         /// <returns></returns>
-        private int findLastIndex(List<int> listPageNum, int suuchi)
+        private int findFirstIndex(List<int> listPageNum, int suuchi)
         {
             try
             {
@@ -1576,7 +1576,7 @@ namespace StudyPartner2
                 BookInfo c = listBook[index];
                 listBook[index] = listBook[index - 1];
                 listBook[index - 1] = c;
-                hyouji0(index - 1); //入れ替えカーソル
+                hyoujiBookShelf(index - 1); //入れ替えカーソル
             }
             catch
             {
@@ -1608,7 +1608,7 @@ namespace StudyPartner2
                 BookInfo c = listBook[index + 1];
                 listBook[index + 1] = listBook[index];
                 listBook[index] = c;
-                hyouji0(index + 1); //入れ替えカーソル
+                hyoujiBookShelf(index + 1); //入れ替えカーソル
             }
             catch
             {

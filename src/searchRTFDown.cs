@@ -22,7 +22,7 @@ namespace StudyPartner2
             // pagepos is read outside any try, so it must be a valid index into listPageNum.
             string strTagSpot = "0000" + "_" + "0000" + "_" + booknum.ToString("0000") + "_"
                 + listPageNum[pagepos].ToString("0000");
-            using (RichTextBox txB_Time = new RichTextBox())  //テキストボックス検索準備
+            using (RichTextBox rtb = new RichTextBox())  //テキストボックス検索準備
             {
                 int listBookShelfNum = 0;
                 foreach (String lineBookShelf in listBookShelf)//現在地まで
@@ -47,9 +47,9 @@ namespace StudyPartner2
                 {
                     try//タイトルを探す
                     {
-                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_title");
+                        rtb.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_title");
                         // The first matching part wins; Find returns -1 when the term is absent.
-                        if (txB_Time.Find(strSearch) != -1)
+                        if (rtb.Find(strSearch) != -1)
                         {
                             return listBookShelf[listBookShelfNum];
                         }
@@ -58,8 +58,8 @@ namespace StudyPartner2
                     { }
                     try//本文を探す
                     {
-                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_content");
-                        if (txB_Time.Find(strSearch) != -1)
+                        rtb.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_content");
+                        if (rtb.Find(strSearch) != -1)
                         {
                             return listBookShelf[listBookShelfNum];
                         }
@@ -68,8 +68,8 @@ namespace StudyPartner2
                     { }
                     try//メモを探す
                     {
-                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_memo");
-                        if (txB_Time.Find(strSearch) != -1)
+                        rtb.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_memo");
+                        if (rtb.Find(strSearch) != -1)
                         {
                             return listBookShelf[listBookShelfNum];
                         }
@@ -78,8 +78,8 @@ namespace StudyPartner2
                     { }
                     try//しおりを探す
                     {
-                        txB_Time.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_mark");
-                        if (txB_Time.Find(strSearch) != -1)
+                        rtb.LoadFile(this.rootFolder + "\\" + listBookShelf[listBookShelfNum] + "_mark");
+                        if (rtb.Find(strSearch) != -1)
                         {
                             return listBookShelf[listBookShelfNum];
                         }
