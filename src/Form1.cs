@@ -70,7 +70,7 @@ namespace StudyPartner2
 
         //どこが入力状態にフォーカスを持っているか
 
-        int focusedSpot;
+        myfocused focusedSpot;
 
         public Form1()
         {
@@ -694,60 +694,60 @@ namespace StudyPartner2
 
         private void rtTitle_Enter(object sender, System.EventArgs e)
         {
-            focusedSpot = (int)myfocused.Title;
+            focusedSpot = myfocused.Title;
         }
 
         private void rtContent_Enter(object sender, System.EventArgs e)
         {
-            focusedSpot = (int)myfocused.Content;
+            focusedSpot = myfocused.Content;
         }
 
 
         private void rtMemo_Enter(object sender, System.EventArgs e)
         {
-            focusedSpot = (int)myfocused.Memo;
+            focusedSpot = myfocused.Memo;
         }
 
         private void rtMark_Enter(object sender, System.EventArgs e)
         {
-            focusedSpot = (int)myfocused.Mark;
+            focusedSpot = myfocused.Mark;
         }
 
         private void rtTitle_Leave(object sender, System.EventArgs e)
         {
             Title保存(hsBar.Value);
-            focusedSpot = (int)myfocused.None;
+            focusedSpot = myfocused.None;
         }
 
         private void rtContent_Leave(object sender, System.EventArgs e)
         {
             Content保存(hsBar.Value);
-            focusedSpot = (int)myfocused.None;
+            focusedSpot = myfocused.None;
         }
 
         private void rtMemo_Leave(object sender, System.EventArgs e)
         {
             Memo保存(hsBar.Value);
-            focusedSpot = (int)myfocused.None;
+            focusedSpot = myfocused.None;
         }
 
         private void rtMark_Leave(object sender, System.EventArgs e)
         {
             Mark保存(hsBar.Value);
-            focusedSpot = (int)myfocused.None;
+            focusedSpot = myfocused.None;
         }
 
         private void menuMoji_Click(object sender, System.EventArgs e)
         {
             //文字の種類:何も入力フォーカスを持っていないときは、設定しない
-            if (focusedSpot == (int)myfocused.None)
+            if (focusedSpot == myfocused.None)
             {
                 return;
             }
 
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         myFont = rtTitle.SelectionFont;
@@ -759,7 +759,7 @@ namespace StudyPartner2
                         myFont = rtTitle.SelectionFont = dlgFont.Font;
                     }
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         myFont = rtContent.SelectionFont;
@@ -771,7 +771,7 @@ namespace StudyPartner2
                         myFont = rtContent.SelectionFont = dlgFont.Font;
                     }
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         myFont = rtMemo.SelectionFont;
@@ -783,7 +783,7 @@ namespace StudyPartner2
                         myFont = rtMemo.SelectionFont = dlgFont.Font;
                     }
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         myFont = rtMark.SelectionFont;
@@ -803,14 +803,14 @@ namespace StudyPartner2
         private void menuMojiColor_Click(object sender, System.EventArgs e)
         {
             //文字の色:何も入力フォーカスを持っていないときは、設定しない
-            if (focusedSpot == (int)myfocused.None)
+            if (focusedSpot == myfocused.None)
             {
                 return;
             }
 
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     myForeColor = rtTitle.SelectionColor;
                     dlgColor.Color = myForeColor;
 
@@ -819,7 +819,7 @@ namespace StudyPartner2
                         myForeColor = rtTitle.SelectionColor = dlgColor.Color;
                     }
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     myForeColor = rtContent.SelectionColor;
                     dlgColor.Color = myForeColor;
 
@@ -829,7 +829,7 @@ namespace StudyPartner2
                     }
 
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     myForeColor = rtMemo.SelectionColor;
                     dlgColor.Color = myForeColor;
 
@@ -839,7 +839,7 @@ namespace StudyPartner2
                     }
 
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     myForeColor = rtMark.SelectionColor;
                     dlgColor.Color = myForeColor;
 
@@ -856,14 +856,14 @@ namespace StudyPartner2
         private void menuMojiBackColor_Click(object sender, System.EventArgs e)
         {
             //文字の色:何も入力フォーカスを持っていないときは、設定しない
-            if (focusedSpot == (int)myfocused.None)
+            if (focusedSpot == myfocused.None)
             {
                 return;
             }
 
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     myBackColor = rtTitle.SelectionBackColor;
                     dlgBackColor.Color = myBackColor;
 
@@ -872,7 +872,7 @@ namespace StudyPartner2
                         myBackColor = rtTitle.SelectionBackColor = dlgBackColor.Color;
                     }
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     myBackColor = rtContent.SelectionBackColor;
                     dlgBackColor.Color = myBackColor;
 
@@ -881,7 +881,7 @@ namespace StudyPartner2
                         myBackColor = rtContent.SelectionBackColor = dlgBackColor.Color;
                     }
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     myBackColor = rtMemo.SelectionBackColor;
                     dlgBackColor.Color = myBackColor;
 
@@ -890,7 +890,7 @@ namespace StudyPartner2
                         myBackColor = rtMemo.SelectionBackColor = dlgBackColor.Color;
                     }
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     myBackColor = rtMark.SelectionBackColor;
                     dlgBackColor.Color = myBackColor;
 
@@ -978,16 +978,16 @@ namespace StudyPartner2
         {
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     rtTitle.SelectionAlignment = HorizontalAlignment.Left;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     rtContent.SelectionAlignment = HorizontalAlignment.Left;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     rtMemo.SelectionAlignment = HorizontalAlignment.Left;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     rtMark.SelectionAlignment = HorizontalAlignment.Left;
                     break;
                 default:
@@ -999,16 +999,16 @@ namespace StudyPartner2
         {
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     rtTitle.SelectionAlignment = HorizontalAlignment.Center;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     rtContent.SelectionAlignment = HorizontalAlignment.Center;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     rtMemo.SelectionAlignment = HorizontalAlignment.Center;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     rtMark.SelectionAlignment = HorizontalAlignment.Center;
                     break;
                 default:
@@ -1020,16 +1020,16 @@ namespace StudyPartner2
         {
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     rtTitle.SelectionAlignment = HorizontalAlignment.Right;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     rtContent.SelectionAlignment = HorizontalAlignment.Right;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     rtMemo.SelectionAlignment = HorizontalAlignment.Right;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     rtMark.SelectionAlignment = HorizontalAlignment.Right;
                     break;
                 default:
@@ -1042,7 +1042,7 @@ namespace StudyPartner2
             Font fnt;
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         fnt = rtTitle.SelectionFont;
@@ -1054,7 +1054,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Regular);
                     rtTitle.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         fnt = rtContent.SelectionFont;
@@ -1066,7 +1066,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Regular);
                     rtContent.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         fnt = rtMemo.SelectionFont;
@@ -1078,7 +1078,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Regular);
                     rtMemo.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         fnt = rtMark.SelectionFont;
@@ -1100,7 +1100,7 @@ namespace StudyPartner2
             Font fnt;
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         fnt = rtTitle.SelectionFont;
@@ -1112,7 +1112,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Bold);
                     rtTitle.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         fnt = rtContent.SelectionFont;
@@ -1124,7 +1124,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Bold);
                     rtContent.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         fnt = rtMemo.SelectionFont;
@@ -1136,7 +1136,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Bold);
                     rtMemo.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         fnt = rtMark.SelectionFont;
@@ -1158,7 +1158,7 @@ namespace StudyPartner2
             Font fnt;
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         fnt = rtTitle.SelectionFont;
@@ -1170,7 +1170,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Italic);
                     rtTitle.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         fnt = rtContent.SelectionFont;
@@ -1182,7 +1182,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Italic);
                     rtContent.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         fnt = rtMemo.SelectionFont;
@@ -1194,7 +1194,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Italic);
                     rtMemo.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         fnt = rtMark.SelectionFont;
@@ -1217,7 +1217,7 @@ namespace StudyPartner2
 
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         fnt = rtTitle.SelectionFont;
@@ -1229,7 +1229,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Underline);
                     rtTitle.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         fnt = rtContent.SelectionFont;
@@ -1241,7 +1241,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Underline);
                     rtContent.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         fnt = rtMemo.SelectionFont;
@@ -1253,7 +1253,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Underline);
                     rtMemo.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         fnt = rtMark.SelectionFont;
@@ -1275,7 +1275,7 @@ namespace StudyPartner2
             Font fnt;
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     if (rtTitle.SelectionFont != null)
                     {
                         fnt = rtTitle.SelectionFont;
@@ -1287,7 +1287,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Strikeout);
                     rtTitle.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     if (rtContent.SelectionFont != null)
                     {
                         fnt = rtContent.SelectionFont;
@@ -1299,7 +1299,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Strikeout);
                     rtContent.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     if (rtMemo.SelectionFont != null)
                     {
                         fnt = rtMemo.SelectionFont;
@@ -1311,7 +1311,7 @@ namespace StudyPartner2
                     fnt = new Font(fnt, FontStyle.Strikeout);
                     rtMemo.SelectionFont = fnt;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     if (rtMark.SelectionFont != null)
                     {
                         fnt = rtMark.SelectionFont;
@@ -1332,16 +1332,16 @@ namespace StudyPartner2
         {
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     rtTitle.SelectionBullet = true;
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     rtContent.SelectionBullet = true;
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     rtMemo.SelectionBullet = true;
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     rtMark.SelectionBullet = true;
                     break;
                 default:
@@ -1620,7 +1620,7 @@ namespace StudyPartner2
         {
             switch (focusedSpot)
             {
-                case (int)myfocused.Title:
+                case myfocused.Title:
                     try
                     {
                         Clipboard.SetText(rtTitle.SelectedText);
@@ -1630,7 +1630,7 @@ namespace StudyPartner2
 
                     }
                     break;
-                case (int)myfocused.Content:
+                case myfocused.Content:
                     try
                     {
                         Clipboard.SetText(rtContent.SelectedText);
@@ -1640,7 +1640,7 @@ namespace StudyPartner2
 
                     }
                     break;
-                case (int)myfocused.Memo:
+                case myfocused.Memo:
                     try
                     {
                         Clipboard.SetText(rtMemo.SelectedText);
@@ -1650,7 +1650,7 @@ namespace StudyPartner2
 
                     }
                     break;
-                case (int)myfocused.Mark:
+                case myfocused.Mark:
                     try
                     {
                         Clipboard.SetText(rtMark.SelectedText);
