@@ -117,17 +117,16 @@ namespace StudyPartner2
 
         private void frmFontSettings_Load(object sender, EventArgs e)
         {
-            // Every line here casts Tag, so a Tag that is null or not a SettingGroup makes loading
-            // throw.
+            // A Tag that is not a SettingGroup makes the cast throw, and a null one the next line.
             sg = (SettingGroup)this.Tag;
-            lblTitle.Font = ((SettingGroup)this.Tag).FontTitle;
-            lblTitle.ForeColor = ((SettingGroup)this.Tag).ColorTitle;
-            lblContents.Font = ((SettingGroup)this.Tag).FontContents;
-            lblContents.ForeColor = ((SettingGroup)this.Tag).ColorContents;
-            lblMemo.Font = ((SettingGroup)this.Tag).FontMemo;
-            lblMemo.ForeColor = ((SettingGroup)this.Tag).ColorMemo;
-            lblMark.Font = ((SettingGroup)this.Tag).FontMark;
-            lblMark.ForeColor = ((SettingGroup)this.Tag).ColorMark;
+            lblTitle.Font = sg.FontTitle;
+            lblTitle.ForeColor = sg.ColorTitle;
+            lblContents.Font = sg.FontContents;
+            lblContents.ForeColor = sg.ColorContents;
+            lblMemo.Font = sg.FontMemo;
+            lblMemo.ForeColor = sg.ColorMemo;
+            lblMark.Font = sg.FontMark;
+            lblMark.ForeColor = sg.ColorMark;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
