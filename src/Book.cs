@@ -6,7 +6,7 @@ using System.IO;
 namespace StudyPartner2 {
     class Book {
 
-        private string path = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner" + "\\saveBooks.txt";
+        private string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner\\saveBooks.txt";
         private List<BookInfo> mylist = new List<BookInfo>();
 
         public Book() {

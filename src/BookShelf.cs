@@ -16,7 +16,7 @@ namespace StudyPartner2
     {
         private List<String> mylist = new List<String>();
         private List<int> mylistBook = new List<int>();//最終ブック
-        private string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner" + "\\saveAll.txt";
+        private string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner\\saveAll.txt";
         public BookShelf()
         {
             String cuBook = "";

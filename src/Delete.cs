@@ -7,7 +7,7 @@ namespace StudyPartner2 {
     class Delete {
 
         private string rootFolder = Environment.GetFolderPath
-                                (System.Environment.SpecialFolder.ApplicationData).ToString()+ "\\StudyPartner";
+                                (Environment.SpecialFolder.ApplicationData)+ "\\StudyPartner";
 
         
         public bool deleteFiles(int booknum, int pagenum) {

@@ -25,18 +25,18 @@ namespace StudyPartner2
         List<String> listSearched = new List<String>();
 
         //本ファイルが入る場所
-        String rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner";
+        String rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner";
 
         //フォーム上にFormDataテキストの置き場を用意する
 
-        String fileNameFD = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner\FormData.txt";
+        String fileNameFD = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner\FormData.txt";
 
         //フォント等のデータ保存先設定
 
-        String fileNameFST = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner\FontStyleTitle.txt";
-        String fileNameFSC = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner\FontStyleContent.txt";
-        String fileNameFSM = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner\FontStyleMemo.txt";
-        String fileNameFSK = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + @"\StudyPartner\FontStyleMark.txt";
+        String fileNameFST = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner\FontStyleTitle.txt";
+        String fileNameFSC = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner\FontStyleContent.txt";
+        String fileNameFSM = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner\FontStyleMemo.txt";
+        String fileNameFSK = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StudyPartner\FontStyleMark.txt";
 
 
         int g_booknum = 10000; //0000を意味する。本棚の配列番号

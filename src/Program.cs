@@ -19,7 +19,7 @@ namespace StudyPartner2
         {
             //フォルダが無かったら作る
             DirectoryInfo di
-            = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString()
+            = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
                 + "\\StudyPartner");
             // Create does nothing if the folder already exists.
             di.Create(); //作成する

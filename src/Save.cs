@@ -11,7 +11,7 @@ namespace StudyPartner2
 {
     class Save
     {
-        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner";
+        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner";
 
         /// <summary>
         /// 本棚テキストを保存する

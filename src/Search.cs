@@ -11,7 +11,7 @@ namespace StudyPartner2
 {
     class Search
     {
-        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner";
+        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner";
 
         /// <summary>
         /// Shared by every call on this instance; each LoadFile replaces whatever it held before.

@@ -13,7 +13,7 @@ namespace StudyPartner2
 {
     public partial class frmRevival : Form
     {
-        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner";
+        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner";
         public frmRevival()
         {
             InitializeComponent();

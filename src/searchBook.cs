@@ -11,7 +11,7 @@ namespace StudyPartner2
 {
     class searchBook
     {
-        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner";
+        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner";
 
         /// <summary>
         /// インデックスを調べる

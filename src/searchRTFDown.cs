@@ -13,7 +13,7 @@ namespace StudyPartner2
 {
     class searchRTFDown
     {
-        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString() + "\\StudyPartner";
+        string rootFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\StudyPartner";
         /// <summary>
         /// 次の頁を探す
         /// </summary>
