@@ -180,9 +180,7 @@ namespace StudyPartner2
         {
             //この２つはgetterじゃないので、メソッド内保持でなくインスタンス保持だ……
 
-            int bookid = booknum;
-            g_booknum = bookid;
-            DateTime LastWriteTime = DateTime.Now;
+            g_booknum = booknum;
 
             escape = true;
 
@@ -254,7 +252,7 @@ namespace StudyPartner2
             //スクロールバーのインジケーター表示
 
             lblPage.Text = hsBar.Value.ToString();
-            LastWriteTime = DateTime.Now;
+            DateTime LastWriteTime = DateTime.Now;
 
             if (File.Exists(rootFolder + @"\" + pi.StrTitle))
             {
@@ -336,8 +334,6 @@ namespace StudyPartner2
             listCheckedDate[5] = month2.ToString("yyyy/MM/dd tt hh:mm:ss");
 
             DateTime result = DateTime.Now;
-
-            result = DateTime.Now;
 
             DateTime today = DateTime.Now;
             if (today > day1)
@@ -621,7 +617,7 @@ namespace StudyPartner2
                     listPageNum.Remove(listPageNum[hsBar.Value]);
 
                     //Scroll Op
-                    if (hsBar.Value > 0)
+                    if (hsBar.Value > hsBar.Minimum)
                     {
                         hsBar.Value--;
                     }
@@ -1407,9 +1403,7 @@ namespace StudyPartner2
 
             try
             {
-                int booknum;
-
-                booknum = int.Parse(listSearched[idx].Substring(10, 4));
+                int booknum = int.Parse(listSearched[idx].Substring(10, 4));
 
                 //本を替える前に、今の頁の書きかけを保存する
                 全保存(hsBarValueOld);
@@ -1900,7 +1894,7 @@ namespace StudyPartner2
         {
             prgBar.PerformStep();
 
-            if (prgBar.Value == 50 * 60)
+            if (prgBar.Value == prgBar.Maximum)
             {
                 timTimer50.Enabled = false;
                 MessageBox.Show("５０分経ちました。", "StudyPartner");
@@ -1934,7 +1928,7 @@ namespace StudyPartner2
         {
             prgBar.PerformStep();
 
-            if (prgBar.Value == 10 * 60)
+            if (prgBar.Value == prgBar.Maximum)
             {
                 timTimer10.Enabled = false;
                 MessageBox.Show("１０分経ちました。", "StudyPartner");
@@ -2118,7 +2112,7 @@ namespace StudyPartner2
 
         private void btnPreviousPage_Click(object sender, EventArgs e)
         {
-            if (hsBar.Value > 0)
+            if (hsBar.Value > hsBar.Minimum)
             {
                 hsBar.Value -= 1;
             }
