@@ -16,13 +16,11 @@ namespace StudyPartner2
         public int calcBookMax(List<BookInfo> mylist)
         {
             int intBookNum = -1;
-            int intBookNumCompare;
             foreach (BookInfo line in mylist)
             {
-                intBookNumCompare = line.BookNum;
-                if (intBookNum < intBookNumCompare)
+                if (intBookNum < line.BookNum)
                 {
-                    intBookNum = intBookNumCompare;
+                    intBookNum = line.BookNum;
                 }
             }
             return intBookNum;

@@ -17,10 +17,10 @@ namespace StudyPartner2
             // Chapter 3, page 12 gives "0000_0000_0003_0012", and its memo file is
             // "0000_0000_0003_0012_memo".
             strTag = "0000_0000_" + booknum.ToString("0000") + "_" + pagenum.ToString("0000");
-            this.strTitle = strTag + "_" + "title";
-            this.strContent = strTag + "_" + "content";
-            this.strMemo = strTag + "_" + "memo";
-            this.strMark = strTag + "_" + "mark";
+            this.strTitle = strTag + "_title";
+            this.strContent = strTag + "_content";
+            this.strMemo = strTag + "_memo";
+            this.strMark = strTag + "_mark";
         }
 
         //プロパティ

@@ -26,11 +26,7 @@ namespace StudyPartner2
         {
             List<string> listSearched = new List<string>();
 
-            listSearched.Clear();
-            int listBookShelfCount = 0;
             bool flagCanAdd = false;
-            // listBookShelfCount advances with the loop, so listBookShelf[listBookShelfCount] is
-            // always the current line.
             foreach (string line in listBookShelf)
             {
                 flagCanAdd = false;
@@ -39,7 +35,7 @@ namespace StudyPartner2
                     // A missing or unreadable file throws inside the try and counts as no match.
                     // Find is skipped in that case, so stale text from an earlier file is never
                     // searched.
-                    rtb.LoadFile(rootFolder + "\\" + listBookShelf[listBookShelfCount] + "_title");
+                    rtb.LoadFile(rootFolder + "\\" + line + "_title");
                     // RichTextBoxFinds.None matches without regard to case.
                     if (rtb.Find(strSearch, RichTextBoxFinds.None) >= 0)
                     {
@@ -51,7 +47,7 @@ namespace StudyPartner2
 
                 try//本文で検索
                 {
-                    rtb.LoadFile(rootFolder + "\\" + listBookShelf[listBookShelfCount] + "_content");
+                    rtb.LoadFile(rootFolder + "\\" + line + "_content");
                     if (rtb.Find(strSearch, RichTextBoxFinds.None) >= 0)
                     {
                         flagCanAdd = true;
@@ -62,7 +58,7 @@ namespace StudyPartner2
 
                 try//メモで検索
                 {
-                    rtb.LoadFile(rootFolder + "\\" + listBookShelf[listBookShelfCount] + "_memo");
+                    rtb.LoadFile(rootFolder + "\\" + line + "_memo");
                     if (rtb.Find(strSearch, RichTextBoxFinds.None) >= 0)
                     {
                         flagCanAdd = true;
@@ -73,7 +69,7 @@ namespace StudyPartner2
 
                 try//しおりで検索
                 {
-                    rtb.LoadFile(rootFolder + "\\" + listBookShelf[listBookShelfCount] + "_mark");
+                    rtb.LoadFile(rootFolder + "\\" + line + "_mark");
                     if (rtb.Find(strSearch, RichTextBoxFinds.None) >= 0)
                     {
                         flagCanAdd = true;
@@ -84,11 +80,10 @@ namespace StudyPartner2
 
                 // All four files are checked even after a hit, so each shelf line is added at most
                 // once, in shelf order.
-                if (flagCanAdd == true)//リストに足す
+                if (flagCanAdd)//リストに足す
                 {
                     listSearched.Add(line);
                 }
-                listBookShelfCount++;
             }
             return listSearched;
         }

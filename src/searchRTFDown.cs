@@ -20,7 +20,7 @@ namespace StudyPartner2
         public string searchDown(string strSearch, int booknum, int pagepos, List<int> listPageNum, List<String> listBookShelf)
         {
             // pagepos is read outside any try, so it must be a valid index into listPageNum.
-            string strTagSpot = "0000" + "_" + "0000" + "_" + booknum.ToString("0000") + "_"
+            string strTagSpot = "0000_0000_" + booknum.ToString("0000") + "_"
                 + listPageNum[pagepos].ToString("0000");
             using (RichTextBox rtb = new RichTextBox())  //テキストボックス検索準備
             {
