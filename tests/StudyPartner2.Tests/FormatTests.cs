@@ -34,7 +34,7 @@ public class FormatTests
     }
 
     [Fact]
-    public void J11_FormatTheFocusedPart()
+    public void FormatTheFocusedPart()
     {
         Form1 f = OpenOnContent("hello world");
         RichTextBox rt = Content(f);
@@ -76,7 +76,7 @@ public class FormatTests
     }
 
     [Fact]
-    public void J12_InsertPictureAndAnUnreadableFileIsWarned()
+    public void InsertPictureAndAnUnreadableFileIsWarned()
     {
         Form1 f = OpenOnContent("text");
         string bad = Path.Combine(Path.GetTempPath(), "sp-bad.png"), good = Path.Combine(Path.GetTempPath(), "sp-good.png");
@@ -106,7 +106,7 @@ public class FormatTests
     }
 
     [Fact]
-    public void J13_CoverSheetsColourTheFourPartsAndComeOff()
+    public void CoverSheetsColourTheFourPartsAndComeOff()
     {
         Form1 f = OpenOnContent("text");
         RichTextBox[] parts = new[] { "rtTitle", "rtContent", "rtMemo", "rtMark" }.Select(n => UI.Get<RichTextBox>(f, n)).ToArray();
@@ -123,7 +123,7 @@ public class FormatTests
     }
 
     [Fact]
-    public void J18_PageMenuCopiesTheSelection()
+    public void PageMenuCopiesTheSelection()
     {
         // 切り取り and 貼り付け, and the 編集 menu, send keys with SendKeys, which Mono delivers
         // only to the window that a window manager made active: there is none under a bare Xvfb.

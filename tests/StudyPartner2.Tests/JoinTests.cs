@@ -7,7 +7,7 @@ using Xunit;
 public class JoinTests
 {
     [Fact]
-    public void J15_DefaultFontOfOnePartLeavesTheOthersAndIsKept()
+    public void DefaultFontOfOnePartLeavesTheOthersAndIsKept()
     {
         string root = UI.NewData();
         Directory.CreateDirectory(root);
@@ -44,7 +44,7 @@ public class JoinTests
     }
 
     [Fact]
-    public void J21_RevivalViewerListsContentsFilesAndShowsTheChosenOne()
+    public void RevivalViewerListsContentsFilesAndShowsTheChosenOne()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "book", "p0");
@@ -71,7 +71,7 @@ public class JoinTests
     }
 
     [Fact]
-    public void J22_WindowSizeIsKeptAcrossRuns()
+    public void WindowSizeIsKeptAcrossRuns()
     {
         string root = UI.NewData();
         string data = Path.Combine(root, "FormData.txt");

@@ -7,7 +7,7 @@ using Xunit;
 public class PageTests
 {
     [Fact]
-    public void J4_TypedTextIsSavedOnLeavingAndShownAfterRestart()
+    public void TypedTextIsSavedOnLeavingAndShownAfterRestart()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "数学", "p0");
@@ -30,7 +30,7 @@ public class PageTests
     }
 
     [Fact]
-    public void J5_PagesTurnByEveryControl()
+    public void PagesTurnByEveryControl()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "数学", "p0", "p1", "p2");
@@ -71,7 +71,7 @@ public class PageTests
     static string[] Shelf(string root) { return File.ReadAllLines(Path.Combine(root, "saveAll.txt")); }
 
     [Fact]
-    public void J6_AddPageAtTheEndAndInsertBeforeTheCurrent()
+    public void AddPageAtTheEndAndInsertBeforeTheCurrent()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "p0", "p1");
@@ -98,7 +98,7 @@ public class PageTests
     }
 
     [Fact]
-    public void J7_DeletePageAfterConfirmingAndTheLastPageIsOnlyCleared()
+    public void DeletePageAfterConfirmingAndTheLastPageIsOnlyCleared()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "p0", "p1", "p2");
@@ -134,7 +134,7 @@ public class PageTests
     }
 
     [Fact]
-    public void J16_ReviewCheckBoxesAreKeptPerPageWithTheNextDate()
+    public void ReviewCheckBoxesAreKeptPerPageWithTheNextDate()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "p0", "p1");

@@ -10,7 +10,7 @@ public class ShelfTests
     static string[] Lines(string root, string file) { return File.ReadAllLines(Path.Combine(root, file)); }
 
     [Fact]
-    public void J2_AddBookMakesAnUntitledBookWithItsFirstPage()
+    public void AddBookMakesAnUntitledBookWithItsFirstPage()
     {
         string root = UI.NewData();
         Form1 f = UI.Open();
@@ -31,7 +31,7 @@ public class ShelfTests
     }
 
     [Fact]
-    public void J3_SelectingABookShowsItsFirstPage()
+    public void SelectingABookShowsItsFirstPage()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "a0", "a1", "a2");
@@ -60,7 +60,7 @@ public class ShelfTests
     }
 
     [Fact]
-    public void J8_DeleteBookAfterConfirmingRemovesItsFilesAndLines()
+    public void DeleteBookAfterConfirmingRemovesItsFilesAndLines()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "a0", "a1");
@@ -92,7 +92,7 @@ public class ShelfTests
     }
 
     [Fact]
-    public void J9_RenameBookByMenuAndF2IsKept()
+    public void RenameBookByMenuAndF2IsKept()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "a0");
@@ -115,7 +115,7 @@ public class ShelfTests
     }
 
     [Fact]
-    public void J10_MoveBookUpAndDownKeepsTheOrder()
+    public void MoveBookUpAndDownKeepsTheOrder()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "a0");

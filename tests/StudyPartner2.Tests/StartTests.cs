@@ -16,7 +16,7 @@ public class StartTests
     }
 
     [Fact]
-    public void J1_MainMakesTheFolderAndShowsTheMainWindow()
+    public void MainMakesTheFolderAndShowsTheMainWindow()
     {
         string root = UI.NewData();
         Form1 seen = null;
@@ -42,7 +42,7 @@ public class StartTests
     }
 
     [Fact]
-    public void J1_SecondCopyIsWarnedAndExits()
+    public void SecondCopyIsWarnedAndExits()
     {
         UI.NewData();
         ManualResetEvent held = new ManualResetEvent(false), release = new ManualResetEvent(false);
@@ -75,7 +75,7 @@ public class StartTests
     }
 
     [Fact]
-    public void J20_VersionInformationShowsNameAndVersion()
+    public void VersionInformationShowsNameAndVersion()
     {
         UI.NewData();
         Form1 f = UI.Open();

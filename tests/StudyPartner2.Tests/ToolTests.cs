@@ -7,7 +7,7 @@ using Xunit;
 public class ToolTests
 {
     [Fact]
-    public void J14_SearchGoesToTheNextPageHoldingTheWord()
+    public void SearchGoesToTheNextPageHoldingTheWord()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "alpha", "beta one");
@@ -36,7 +36,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J17_StudyTimersRunAndStopAndTheClockTicks()
+    public void StudyTimersRunAndStopAndTheClockTicks()
     {
         UI.NewData();
         Form1 f = UI.Open();
@@ -66,7 +66,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J19_CalculatorStartsTheStandIn()
+    public void CalculatorStartsTheStandIn()
     {
         UI.NewData();
         string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -86,7 +86,7 @@ public class ToolTests
     }
 
     [Fact]
-    public void J23_ExitSavesThePageTheBookListAndTheFonts()
+    public void ExitSavesThePageTheBookListAndTheFonts()
     {
         string root = UI.NewData();
         UI.Book(root, 0, "A", "a0");
