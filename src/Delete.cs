@@ -25,6 +25,9 @@ namespace StudyPartner2 {
 
             fi = new FileInfo(rootFolder + @"\" + myid.StrMark);
             try { fi.Delete(); } catch { }
+
+            fi = new FileInfo(rootFolder + @"\" + myid.StrTag + "_Checked");
+            try { fi.Delete(); } catch { }
             return true;
         }
         public void deleteListBookShelf(ref List<string> listBookShelf, int booknum) {
@@ -49,6 +52,9 @@ namespace StudyPartner2 {
                 try { fi.Delete(); } catch { }
 
                 fi = new FileInfo(rootFolder + @"\" + s + "_mark");
+                try { fi.Delete(); } catch { }
+
+                fi = new FileInfo(rootFolder + @"\" + s + "_Checked");
                 try { fi.Delete(); } catch { }
                 listBookShelf.Remove(s);
             }

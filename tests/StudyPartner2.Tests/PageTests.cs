@@ -128,6 +128,15 @@ public class PageTests
         UI.Menu(UI.Get<ContextMenuStrip>(f, "cmsBook"), "頁削除(&R)");
         Assert.Equal("", UI.Title(f));
         Assert.Contains("0000_0000_0001_0000", Shelf(root));
+
+        UI.Menu(f, "頁の操作(&P)", "頁追加(&A)"); // a deleted page's ticks don't come back on the next new page
+        UI.Get<CheckBox>(f, "cb１週間").Checked = true;
+        UI.Pump();
+        UI.Answer("OK");
+        UI.Menu(f, "頁の操作(&P)", "頁削除(&D)");
+        UI.Menu(f, "頁の操作(&P)", "頁追加(&A)");
+        foreach (string box in new[] { "cb１日目", "cb２日目", "cb１週間", "cb２週間", "cb１か月", "cb２か月" })
+            Assert.False(UI.Get<CheckBox>(f, box).Checked, box);
         UI.Close(f);
 
         Assert.Equal("p2", UI.ReadRtf(Path.Combine(root, "0000_0000_0000_0002_title")));
